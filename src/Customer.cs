@@ -1,0 +1,42 @@
+using Witline.Core.Constants;
+using Witline.Core.Domain;
+using Witline.Core.Domain.Attributes;
+using Witline.Core.Domain.Bases;
+using Witline.Core.Domain.Consts;
+using Witline.Core.Domain.Entities.ClientManagement;
+using Witline.Core.Utility.Attributes;
+using System.ComponentModel.DataAnnotations;
+using Witline.Core.Constants;
+using Witline.Core.Domain;
+using Witline.Core.Utility.Constants;
+using Witline.Core.Domain.Entities;
+using Witline.Core.Domain.Entities.ClientManagement;
+using Witline.Core.Utility.Attributes;
+
+namespace  PurchaseManagement.Domain.Entities
+{
+    //*G*8008
+	public partial class CustomerBase : CustomerCommonBase
+    {			
+		
+    }
+	
+	
+
+	public partial class CustomerShortDto : CustomerBase
+	{
+		//*G*8022			
+	}
+
+	public partial class CustomerModel : CustomerBase
+	{
+		//*G*8022		
+	}
+	
+	public partial class CustomerFlat : CustomerBase
+	{
+		//*G*8022		
+	}
+	
+	
+}
